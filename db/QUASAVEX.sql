@@ -1,6 +1,7 @@
 -- Schema and seed data of the program's PostgreSQL database "quasavex" (user ctdt), for the
 -- tables that the program's jobs read and write. Load: psql -h localhost -U ctdt -d quasavex -f db/QUASAVEX.sql
-DROP TABLE IF EXISTS "NhomNguoiDung", "NNTH_NHOMNGUOIDUNG", "TinhThanh", "QuocGia" CASCADE;
+DROP TABLE IF EXISTS "NhomNguoiDung", "NNTH_NHOMNGUOIDUNG", "TinhThanh", "QuocGia", "CTCTDT", "MonHoc",
+    "MonTuongDuong", "NhomMon", "LoaiMonHoc", "HocKy", "CTDT", "Nganh", "LoaiHinhDaoTao", "BacDaoTao" CASCADE;
 
 CREATE TABLE "NhomNguoiDung" (
     "MaNhom" varchar(50) PRIMARY KEY, "TenNhom" varchar(50), "GhiChu" varchar(50),
@@ -69,3 +70,37 @@ INSERT INTO "NhomNguoiDung" ("MaNhom", "TenNhom", "GhiChu", "KichHoat") VALUES (
 INSERT INTO "NNTH_NHOMNGUOIDUNG" ("MANHOM", "TENNHOM", "PhanQuyen") VALUES ('NH001', 'Quản trị', true);
 INSERT INTO "QuocGia" VALUES ('VN', 'Việt Nam');
 INSERT INTO "TinhThanh" VALUES ('HCM', 'TP. Hồ Chí Minh', 'VN'), ('HN', 'Hà Nội', 'VN');
+
+-- Levels, training types, majors and their curricula; the courses of each curriculum by term.
+CREATE TABLE "BacDaoTao" ("MaBacDaoTao" varchar(50) PRIMARY KEY, "TenBacDaoTao" varchar(100));
+CREATE TABLE "LoaiHinhDaoTao" ("MaLoaiHinhDaoTao" varchar(50) PRIMARY KEY, "TenLoaiHinhDaoTao" varchar(100));
+CREATE TABLE "Nganh" ("MaNganh" varchar(50) PRIMARY KEY, "MaKhoa" varchar(50), "TenNganh" varchar(100));
+CREATE TABLE "CTDT" ("MaCTDT" varchar(50) PRIMARY KEY, "MaBacDaoTao" varchar(50) REFERENCES "BacDaoTao",
+    "MaLoaiHinhDaoTao" varchar(50) REFERENCES "LoaiHinhDaoTao", "TenCTDT" varchar(200), "NamSuDung" varchar(10),
+    "MaNganh" varchar(50) REFERENCES "Nganh");
+CREATE TABLE "HocKy" ("MaHocKy" varchar(50) PRIMARY KEY, "TenHocKy" varchar(100));
+CREATE TABLE "LoaiMonHoc" ("MaLoaiMon" varchar(50) PRIMARY KEY, "TenLoaiMon" varchar(100));
+CREATE TABLE "NhomMon" ("MaNhomMon" varchar(50) PRIMARY KEY, "TenNhomMon" varchar(100));
+CREATE TABLE "MonTuongDuong" ("MaMonTuongDuong" varchar(50) PRIMARY KEY, "TenMon" varchar(100));
+CREATE TABLE "MonHoc" ("MaMonHoc" varchar(50) PRIMARY KEY, "TenMonHoc" varchar(100), "SoDVHT" integer,
+    "MaLoaiMon" varchar(50) REFERENCES "LoaiMonHoc", "MaMonTuongDuong" varchar(50) REFERENCES "MonTuongDuong",
+    "MaNhomMon" varchar(50) REFERENCES "NhomMon");
+CREATE TABLE "CTCTDT" ("MaCTDT" varchar(50) REFERENCES "CTDT", "MaHocKy" varchar(50) REFERENCES "HocKy",
+    "MaMonHoc" varchar(50) REFERENCES "MonHoc", PRIMARY KEY ("MaCTDT", "MaMonHoc"));
+
+INSERT INTO "BacDaoTao" VALUES ('DH', 'Đại học'), ('CD', 'Cao đẳng');
+INSERT INTO "LoaiHinhDaoTao" VALUES ('CQ', 'Chính quy'), ('VLVH', 'Vừa làm vừa học');
+INSERT INTO "Nganh" VALUES ('CNTT', 'K01', 'Công nghệ thông tin'), ('KT', 'K02', 'Kế toán');
+INSERT INTO "CTDT" VALUES ('CT01', 'DH', 'CQ', 'Công nghệ thông tin 2020', '2020', 'CNTT'),
+    ('CT02', 'DH', 'CQ', 'Công nghệ thông tin 2022', '2022', 'CNTT'),
+    ('CT03', 'CD', 'CQ', 'Công nghệ thông tin cao đẳng', '2021', 'CNTT'),
+    ('CT04', 'DH', 'VLVH', 'Kế toán vừa làm vừa học', '2021', 'KT');
+INSERT INTO "HocKy" VALUES ('HK1', 'Học kỳ 1'), ('HK2', 'Học kỳ 2');
+INSERT INTO "LoaiMonHoc" VALUES ('ML00001', 'Bắt buộc'), ('ML00002', 'Tự chọn');
+INSERT INTO "NhomMon" VALUES ('NM01', 'Đại cương'), ('NM02', 'Chuyên ngành');
+INSERT INTO "MonTuongDuong" VALUES ('TD01', 'Toán cao cấp'), ('TD02', 'Lập trình');
+INSERT INTO "MonHoc" VALUES ('MH01', 'Toán cao cấp A1', 3, 'ML00001', 'TD01', 'NM01'),
+    ('MH02', 'Lập trình C', 4, 'ML00001', 'TD02', 'NM02'), ('MH03', 'Triết học', 2, 'ML00002', NULL, 'NM01'),
+    ('MH04', 'Cơ sở dữ liệu', 3, 'ML00001', NULL, 'NM02');
+INSERT INTO "CTCTDT" VALUES ('CT01', 'HK1', 'MH01'), ('CT01', 'HK1', 'MH02'), ('CT01', 'HK2', 'MH03'),
+    ('CT01', 'HK2', 'MH04'), ('CT02', 'HK1', 'MH01'), ('CT02', 'HK2', 'MH03'), ('CT04', 'HK1', 'MH01');

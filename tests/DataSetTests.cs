@@ -44,13 +44,13 @@ public class DataSetTests
     public void NewDataSet_HoldsAllTablesAndRelations_AndCloneKeepsTypedTables()
     {
         var ds = new QUASAVEXDataSet();
-        Assert.Equal(101, ds.Tables.Count);
+        Assert.Equal(103, ds.Tables.Count);
         Assert.Equal(83, ds.Relations.Count);
         Assert.Same(ds.Tables["TinhThanh"], ds.TinhThanh);
         Assert.Same(ds.QuocGia, ds.Relations["FK_TinhThanh_QuocGia"].ParentTable);
 
         var clone = (QUASAVEXDataSet)ds.Clone();
-        Assert.Equal(101, clone.Tables.Count);
+        Assert.Equal(103, clone.Tables.Count);
         Assert.IsType<QUASAVEXDataSet.TinhThanhDataTable>(clone.Tables["TinhThanh"]);
         Assert.Same(clone.Tables["TinhThanh"], clone.TinhThanh);
         Assert.NotNull(clone.NhomNguoiDung.NewRow() as QUASAVEXDataSet.NhomNguoiDungRow);
@@ -68,8 +68,9 @@ public class DataSetTests
         var copy = new QUASAVEXDataSet();
         copy.TinhThanh.Rows.Add("OLD", null);
         ((IXmlSerializable)copy).ReadXml(XmlReader.Create(new StringReader(text.ToString())));
-        Assert.Equal(101, copy.Tables.Count);
+        Assert.Equal(103, copy.Tables.Count);
         Assert.IsType<QUASAVEXDataSet.TinhThanhDataTable>(copy.Tables["TinhThanh"]);
+        Assert.Same(copy.Tables["DataTable_CTDT"], copy.DataTable_CTDT);
         Assert.Equal(new object[] { "HN" }, copy.TinhThanh.Rows.Cast<DataRow>().Select(r => r["MaTinhThanh"]));
         Assert.Same(copy.QuocGia, copy.Relations["FK_TinhThanh_QuocGia"].ParentTable);
     }

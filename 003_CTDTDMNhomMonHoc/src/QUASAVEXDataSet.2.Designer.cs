@@ -324,6 +324,12 @@ namespace CTDT_DM_NhomMonHoc {
                 if ((ds.Tables["PrTonGiao"] != null)) {
                     base.Tables.Add(new PrTonGiaoDataTable(ds.Tables["PrTonGiao"]));
                 }
+                if ((ds.Tables["DataTable_CTDT"] != null)) {
+                    base.Tables.Add(new DataTable_CTDTDataTable(ds.Tables["DataTable_CTDT"]));
+                }
+                if ((ds.Tables["DataTable_CTCTDT"] != null)) {
+                    base.Tables.Add(new DataTable_CTCTDTDataTable(ds.Tables["DataTable_CTCTDT"]));
+                }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;

@@ -614,6 +614,18 @@ namespace CTDT_DM_NhomMonHoc {
                     this.tablePrTonGiao.InitVars();
                 }
             }
+            this.tableDataTable_CTDT = ((global::CTDT_DM_NhomMonHoc.QUASAVEXDataSet.DataTable_CTDTDataTable)(base.Tables["DataTable_CTDT"]));
+            if ((initTable == true)) {
+                if ((this.tableDataTable_CTDT != null)) {
+                    this.tableDataTable_CTDT.InitVars();
+                }
+            }
+            this.tableDataTable_CTCTDT = ((global::CTDT_DM_NhomMonHoc.QUASAVEXDataSet.DataTable_CTCTDTDataTable)(base.Tables["DataTable_CTCTDT"]));
+            if ((initTable == true)) {
+                if ((this.tableDataTable_CTCTDT != null)) {
+                    this.tableDataTable_CTCTDT.InitVars();
+                }
+            }
             this.relationFK_BangLuongNhanVien_NhanVien = this.Relations["FK_BangLuongNhanVien_NhanVien"];
             this.relationFK_ChamCong_NhanVien = this.Relations["FK_ChamCong_NhanVien"];
             this.relationFK_ChiTietBaoHiem_BaoHiem = this.Relations["FK_ChiTietBaoHiem_BaoHiem"];

@@ -213,6 +213,10 @@ namespace CTDT_DM_NhomMonHoc {
             base.Tables.Add(this.tablePrQuanHuyen);
             this.tablePrTonGiao = new PrTonGiaoDataTable();
             base.Tables.Add(this.tablePrTonGiao);
+            this.tableDataTable_CTDT = new DataTable_CTDTDataTable();
+            base.Tables.Add(this.tableDataTable_CTDT);
+            this.tableDataTable_CTCTDT = new DataTable_CTCTDTDataTable();
+            base.Tables.Add(this.tableDataTable_CTCTDT);
             this.relationFK_BangLuongNhanVien_NhanVien = new global::System.Data.DataRelation("FK_BangLuongNhanVien_NhanVien", new global::System.Data.DataColumn[] {
                         this.tableNhanVien.MANHANVIENColumn}, new global::System.Data.DataColumn[] {
                         this.tableBangLuongNhanVien.MANHANVIENColumn}, false);

@@ -333,6 +333,12 @@ namespace CTDT_DM_NhomMonHoc {
                 if ((ds.Tables["PrTonGiao"] != null)) {
                     base.Tables.Add(new PrTonGiaoDataTable(ds.Tables["PrTonGiao"]));
                 }
+                if ((ds.Tables["DataTable_CTDT"] != null)) {
+                    base.Tables.Add(new DataTable_CTDTDataTable(ds.Tables["DataTable_CTDT"]));
+                }
+                if ((ds.Tables["DataTable_CTCTDT"] != null)) {
+                    base.Tables.Add(new DataTable_CTCTDTDataTable(ds.Tables["DataTable_CTCTDT"]));
+                }
                 // Name, prefix, namespace, locale and case sensitivity are taken from the stream
                 // so that the rebuilt set compares, sorts and serializes the way the data was
                 // written.
