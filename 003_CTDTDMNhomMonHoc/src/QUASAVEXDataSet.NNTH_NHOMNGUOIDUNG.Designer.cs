@@ -235,17 +235,7 @@ namespace CTDT_DM_NhomMonHoc {
 
             internal NNTH_NHOMNGUOIDUNGDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                TakeSettings(this, table);
             }
 
             public event NNTH_NHOMNGUOIDUNGRowChangeEventHandler NNTH_NHOMNGUOIDUNGRowChanging;

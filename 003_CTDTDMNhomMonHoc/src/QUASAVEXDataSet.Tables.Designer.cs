@@ -583,6 +583,22 @@ namespace CTDT_DM_NhomMonHoc {
             }
         }
 
+        // Used by the typed tables' constructors from a table read from a stream: takes its
+        // settings where they differ from its set's.
+        private static void TakeSettings(global::System.Data.DataTable typed, global::System.Data.DataTable table) {
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                typed.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                typed.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+                typed.Namespace = table.Namespace;
+            }
+            typed.Prefix = table.Prefix;
+            typed.MinimumCapacity = table.MinimumCapacity;
+        }
+
         /// <summary>
         ///What every typed table of this set shares: the two constructors, Clone and the row type.
         ///</summary>
@@ -600,17 +616,7 @@ namespace CTDT_DM_NhomMonHoc {
             // settings of a table read from a stream; its columns arrive with the Merge that follows.
             protected QUASAVEXDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                TakeSettings(this, table);
             }
 
             internal virtual void InitVars() {

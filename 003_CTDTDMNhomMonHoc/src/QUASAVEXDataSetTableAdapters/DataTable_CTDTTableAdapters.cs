@@ -1,14 +1,14 @@
 namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
 
     /// <summary>
-    ///Fills DataTable_CTDT with the curricula of one level, training type and major.
+    ///The connection of a query table's adapter, and filling a table through a query.
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class DataTable_CTDTTableAdapter : global::System.ComponentModel.Component {
+    public abstract class QUASAVEXQueryAdapter : global::System.ComponentModel.Component {
 
         private global::Npgsql.NpgsqlConnection _connection;
 
-        public DataTable_CTDTTableAdapter() {
+        protected QUASAVEXQueryAdapter() {
             this.ClearBeforeFill = true;
         }
 
@@ -25,6 +25,19 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
         }
 
         public bool ClearBeforeFill { get; set; }
+
+        internal int Fill(global::System.Data.DataTable dataTable, global::Npgsql.NpgsqlCommand command) {
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return new global::Npgsql.NpgsqlDataAdapter(command).Fill(dataTable);
+        }
+    }
+
+    /// <summary>
+    ///Fills DataTable_CTDT with the curricula of one level, training type and major.
+    ///</summary>
+    public partial class DataTable_CTDTTableAdapter : QUASAVEXQueryAdapter {
 
         public virtual int Fill_CTDT(QUASAVEXDataSet.DataTable_CTDTDataTable dataTable, string MaBacDaoTao, string MaLoaiHinhDaoTao, string MaNganh) {
             global::Npgsql.NpgsqlCommand command = new global::Npgsql.NpgsqlCommand(
@@ -37,10 +50,7 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
             command.Parameters.AddWithValue("MaBacDaoTao", MaBacDaoTao);
             command.Parameters.AddWithValue("MaLoaiHinhDaoTao", MaLoaiHinhDaoTao);
             command.Parameters.AddWithValue("MaNganh", MaNganh);
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            return new global::Npgsql.NpgsqlDataAdapter(command).Fill(dataTable);
+            return this.Fill(dataTable, command);
         }
     }
 
@@ -48,31 +58,10 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
     ///Fills DataTable_CTCTDT with the courses of one curriculum, and counts the curriculum's
     ///courses of one course type and sums their credits (SoDVHT).
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class DataTable_CTCTDTTableAdapter : global::System.ComponentModel.Component {
+    public partial class DataTable_CTCTDTTableAdapter : QUASAVEXQueryAdapter {
 
         private const string CoursesOfType = "FROM \"CTCTDT\" ct JOIN \"MonHoc\" m ON m.\"MaMonHoc\" = ct.\"MaMonHoc\" " +
             "WHERE ct.\"MaCTDT\" = @MaCTDT AND m.\"MaLoaiMon\" = @MaLoaiMon";
-
-        private global::Npgsql.NpgsqlConnection _connection;
-
-        public DataTable_CTCTDTTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        internal global::Npgsql.NpgsqlConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this._connection = QUASAVEXCommands.NewConnection();
-                }
-                return this._connection;
-            }
-            set {
-                this._connection = value;
-            }
-        }
-
-        public bool ClearBeforeFill { get; set; }
 
         public virtual int Fill_CTDT(QUASAVEXDataSet.DataTable_CTCTDTDataTable dataTable, string MaCTDT) {
             global::Npgsql.NpgsqlCommand command = new global::Npgsql.NpgsqlCommand(
@@ -84,10 +73,7 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
                 "LEFT JOIN \"LoaiMonHoc\" lm ON lm.\"MaLoaiMon\" = m.\"MaLoaiMon\" " +
                 "WHERE ct.\"MaCTDT\" = @MaCTDT ORDER BY ct.\"MaHocKy\", m.\"MaMonHoc\"", this.Connection);
             command.Parameters.AddWithValue("MaCTDT", MaCTDT);
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            return new global::Npgsql.NpgsqlDataAdapter(command).Fill(dataTable);
+            return this.Fill(dataTable, command);
         }
 
         public virtual int? ScalarQuery_Count_MonBB(string MaCTDT, string MaLoaiMon) {
@@ -102,13 +88,7 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
             global::Npgsql.NpgsqlCommand command = new global::Npgsql.NpgsqlCommand(sql, this.Connection);
             command.Parameters.AddWithValue("MaCTDT", MaCTDT);
             command.Parameters.AddWithValue("MaLoaiMon", MaLoaiMon);
-            this.Connection.Open();
-            try {
-                return global::System.Convert.ToInt32(command.ExecuteScalar());
-            }
-            finally {
-                this.Connection.Close();
-            }
+            return global::System.Convert.ToInt32(QUASAVEXCommands.Scalar(command));
         }
     }
 }

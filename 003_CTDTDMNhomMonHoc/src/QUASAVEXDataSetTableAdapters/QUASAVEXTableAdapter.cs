@@ -153,13 +153,22 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
         }
 
         internal static int Execute(global::Npgsql.NpgsqlCommand command) {
+            return Run(command, c => c.ExecuteNonQuery());
+        }
+
+        internal static object Scalar(global::Npgsql.NpgsqlCommand command) {
+            return Run(command, c => c.ExecuteScalar());
+        }
+
+        // Runs the command, opening its connection for the call when it is closed.
+        private static T Run<T>(global::Npgsql.NpgsqlCommand command, global::System.Func<global::Npgsql.NpgsqlCommand, T> run) {
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
                 command.Connection.Open();
             }
             try {
-                return command.ExecuteNonQuery();
+                return run(command);
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
