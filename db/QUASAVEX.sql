@@ -77,7 +77,7 @@ CREATE TABLE "LoaiHinhDaoTao" ("MaLoaiHinhDaoTao" varchar(50) PRIMARY KEY, "TenL
 CREATE TABLE "Nganh" ("MaNganh" varchar(50) PRIMARY KEY, "MaKhoa" varchar(50), "TenNganh" varchar(100));
 CREATE TABLE "CTDT" ("MaCTDT" varchar(50) PRIMARY KEY, "MaBacDaoTao" varchar(50) REFERENCES "BacDaoTao",
     "MaLoaiHinhDaoTao" varchar(50) REFERENCES "LoaiHinhDaoTao", "TenCTDT" varchar(200), "NamSuDung" varchar(10),
-    "MaNganh" varchar(50) REFERENCES "Nganh");
+    "MaNganh" varchar(50));
 CREATE TABLE "HocKy" ("MaHocKy" varchar(50) PRIMARY KEY, "TenHocKy" varchar(100));
 CREATE TABLE "LoaiMonHoc" ("MaLoaiMon" varchar(50) PRIMARY KEY, "TenLoaiMon" varchar(100));
 CREATE TABLE "NhomMon" ("MaNhomMon" varchar(50) PRIMARY KEY, "TenNhomMon" varchar(100));

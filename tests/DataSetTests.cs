@@ -163,10 +163,15 @@ public class DataSetTests
         ds.TinhThanh.Rows.Add("VT", "LA");
         ds.TinhThanh.Select("MaTinhThanh = 'HCM'")[0]["TenTinhThanh"] = "Sài Gòn";
         ds.TinhThanh.Select("MaTinhThanh = 'HN'")[0].Delete();
-        var manager = new TableAdapterManager { QuocGiaTableAdapter = quocGia, TinhThanhTableAdapter = tinhThanh };
+        // a new major with a curriculum of it
+        ds.Nganh.Rows.Add("LUAT", "K04", "Luật");
+        ds.CTDT.Rows.Add("CT95", "DH", "CQ", "Luật 2026", "2026", "LUAT");
+        var manager = new TableAdapterManager { QuocGiaTableAdapter = quocGia, TinhThanhTableAdapter = tinhThanh,
+            NganhTableAdapter = new NganhTableAdapter(), CTDTTableAdapter = new CTDTTableAdapter() };
 
-        Assert.Equal(4, manager.UpdateAll(ds));
+        Assert.Equal(6, manager.UpdateAll(ds));
         Assert.False(ds.HasChanges());
+        Assert.Equal("LUAT", Db.Scalar("SELECT \"MaNganh\" FROM \"CTDT\" WHERE \"MaCTDT\" = 'CT95'"));
         Assert.Equal("LA", Db.Scalar("SELECT \"MaQuocGia\" FROM \"TinhThanh\" WHERE \"MaTinhThanh\" = 'VT'"));
         Assert.Equal("Sài Gòn", Db.Scalar("SELECT \"TenTinhThanh\" FROM \"TinhThanh\" WHERE \"MaTinhThanh\" = 'HCM'"));
         Assert.Equal(2L, Db.Scalar("SELECT count(*) FROM \"TinhThanh\""));
