@@ -73,6 +73,14 @@ public class DataSetTests
         Assert.Same(copy.Tables["DataTable_CTDT"], copy.DataTable_CTDT);
         Assert.Equal(new object[] { "HN" }, copy.TinhThanh.Rows.Cast<DataRow>().Select(r => r["MaTinhThanh"]));
         Assert.Same(copy.QuocGia, copy.Relations["FK_TinhThanh_QuocGia"].ParentTable);
+
+        // and through XmlSerializer, which takes the set's schema from GetTypedDataSetSchema
+        var serializer = new XmlSerializer(typeof(QUASAVEXDataSet));
+        var xml = new StringWriter();
+        serializer.Serialize(xml, ds);
+        var read = (QUASAVEXDataSet)serializer.Deserialize(new StringReader(xml.ToString()));
+        Assert.Equal(new object[] { "VN" }, read.QuocGia.Rows.Cast<DataRow>().Select(r => r["MaQuocGia"]));
+        Assert.Equal(new object[] { "HN" }, read.TinhThanh.Rows.Cast<DataRow>().Select(r => r["MaTinhThanh"]));
     }
 
     static QUASAVEXDataSet.NhomNguoiDungDataTable Groups()
