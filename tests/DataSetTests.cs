@@ -186,4 +186,29 @@ public class DataSetTests
         Assert.Equal(0, manager.UpdateAll(ds));
         Assert.Throws<ArgumentNullException>(() => manager.UpdateAll(null));
     }
+
+    [Fact]
+    public void UpdateAll_RollsBackAFailedSave_RethrowsItsError_AndPutsTheSetBack()
+    {
+        Db.Reset();
+        var ds = new QUASAVEXDataSet();
+        var quocGia = new QuocGiaTableAdapter();
+        var tinhThanh = new TinhThanhTableAdapter();
+        quocGia.Fill(ds.QuocGia);
+        tinhThanh.Fill(ds.TinhThanh);
+        ds.QuocGia.Rows.Add("LA", "Lào");
+        ds.TinhThanh.Select("MaTinhThanh = 'HN'")[0]["MaQuocGia"] = "XX";
+        var manager = new TableAdapterManager { QuocGiaTableAdapter = quocGia, TinhThanhTableAdapter = tinhThanh };
+
+        // put back from the copy, then, without it, by making the saved new rows new again
+        foreach (var backup in new[] { true, false })
+        {
+            manager.BackupDataSetBeforeUpdate = backup;
+            Assert.Equal("23503", Assert.Throws<PostgresException>(() => manager.UpdateAll(ds)).SqlState);
+            Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM \"QuocGia\" WHERE \"MaQuocGia\" = 'LA'"));
+            Assert.Equal(DataRowState.Added, ds.QuocGia.Select("MaQuocGia = 'LA'")[0].RowState);
+            var hn = ds.TinhThanh.Select("MaTinhThanh = 'HN'")[0];
+            Assert.Equal(new object[] { DataRowState.Modified, "XX" }, new[] { hn.RowState, hn["MaQuocGia"] });
+        }
+    }
 }

@@ -39,9 +39,7 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
             }
             set {
                 this._connection = value;
-                if ((this._adapter != null)) {
-                    this._adapter.SelectCommand.Connection = value;
-                }
+                this._adapter = null;
             }
         }
 

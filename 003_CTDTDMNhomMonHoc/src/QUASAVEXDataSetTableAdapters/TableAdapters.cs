@@ -1330,8 +1330,11 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
             }
         }
 
-        // Saves the new, changed and deleted rows of the set: new rows parents first, in the order of
-        // UpdateInsertedRows, then changed rows in that order, then deleted rows children first.
+        // Saves the new, changed and deleted rows of the set in one transaction on the manager's
+        // Connection: new rows parents first, in the order of UpdateInsertedRows, then changed rows in
+        // that order, then deleted rows children first. On an error the transaction is rolled back, the
+        // set is put back (from a copy when BackupDataSetBeforeUpdate, else by making the saved new rows
+        // new again) and the error is rethrown.
         public virtual int UpdateAll(QUASAVEXDataSet dataSet) {
             if ((dataSet == null)) {
                 throw new global::System.ArgumentNullException("dataSet");
@@ -1339,15 +1342,51 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
             if ((dataSet.HasChanges() == false)) {
                 return 0;
             }
+            global::Npgsql.NpgsqlConnection workConnection = ((global::Npgsql.NpgsqlConnection)(this.Connection));
+            object[] adapters = this.Adapters(dataSet);
+            for (int i = 0; (i < adapters.Length); i = (i + 2)) {
+                if ((adapters[i] != null)) {
+                    ((dynamic)(adapters[i])).Connection = workConnection;
+                }
+            }
+            QUASAVEXDataSet backupDataSet = (this.BackupDataSetBeforeUpdate ? ((QUASAVEXDataSet)(dataSet.Copy())) : null);
             global::System.Collections.Generic.List<global::System.Data.DataRow> allAddedRows = new global::System.Collections.Generic.List<global::System.Data.DataRow>();
-            int result = this.UpdateInsertedRows(dataSet, allAddedRows);
-            result = (result + this.UpdateRows(dataSet, global::System.Data.DataViewRowState.ModifiedCurrent, false));
-            result = (result + this.UpdateRows(dataSet, global::System.Data.DataViewRowState.Deleted, true));
-            return result;
+            bool workConnOpened = (workConnection.State == global::System.Data.ConnectionState.Closed);
+            if (workConnOpened) {
+                workConnection.Open();
+            }
+            global::Npgsql.NpgsqlTransaction workTransaction = workConnection.BeginTransaction();
+            try {
+                int result = this.UpdateInsertedRows(dataSet, allAddedRows);
+                result = (result + UpdateRows(adapters, global::System.Data.DataViewRowState.ModifiedCurrent, false));
+                result = (result + UpdateRows(adapters, global::System.Data.DataViewRowState.Deleted, true));
+                workTransaction.Commit();
+                return result;
+            }
+            catch {
+                workTransaction.Rollback();
+                if ((backupDataSet != null)) {
+                    dataSet.Clear();
+                    dataSet.Merge(backupDataSet);
+                }
+                else {
+                    foreach (global::System.Data.DataRow row in allAddedRows) {
+                        row.AcceptChanges();
+                        row.SetAdded();
+                    }
+                }
+                throw;
+            }
+            finally {
+                if (workConnOpened) {
+                    workConnection.Close();
+                }
+            }
         }
 
-        private int UpdateRows(QUASAVEXDataSet dataSet, global::System.Data.DataViewRowState state, bool childrenFirst) {
-            object[] adapters = new object[] {
+        // Each adapter of the manager, followed by the table it saves.
+        private object[] Adapters(QUASAVEXDataSet dataSet) {
+            return new object[] {
                     this._loaiHinhDaoTaoTableAdapter, dataSet.LoaiHinhDaoTao,
                     this._monTuongDuongTableAdapter, dataSet.MonTuongDuong,
                     this._loaiMonHocTableAdapter, dataSet.LoaiMonHoc,
@@ -1429,14 +1468,15 @@ namespace CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters {
                     this._nNTH_TAIKHOANTableAdapter, dataSet.NNTH_TAIKHOAN,
                     this._nNTH_NHOMNGUOIDUNGTableAdapter, dataSet.NNTH_NHOMNGUOIDUNG,
             };
+        }
+
+        private static int UpdateRows(object[] adapters, global::System.Data.DataViewRowState state, bool childrenFirst) {
             int result = 0;
             for (int i = 0; (i < adapters.Length); i = (i + 2)) {
                 int at = (childrenFirst ? ((adapters.Length - 2) - i) : i);
                 global::System.Data.DataRow[] rows = ((global::System.Data.DataTable)(adapters[(at + 1)])).Select(null, null, state);
                 if (((adapters[at] != null) && (0 < rows.Length))) {
-                    result = (result + ((int)(adapters[at].GetType().GetMethod("Update", new global::System.Type[] {
-                                    typeof(global::System.Data.DataRow[])}).Invoke(adapters[at], new object[] {
-                                    rows}))));
+                    result = (result + ((int)(((dynamic)(adapters[at])).Update(rows))));
                 }
             }
             return result;
