@@ -158,15 +158,21 @@ public class DataSetTests
         Assert.Equal(false, Db.Scalar("SELECT \"PhanQuyen\" FROM \"NNTH_NHOMNGUOIDUNG\" WHERE \"MANHOM\" = 'NH001'"));
     }
 
-    [Fact]
-    public void UpdateAll_SavesNewChangedAndDeletedRows()
+    // Reloads the database and fills QuocGia and TinhThanh through the adapters of a new manager.
+    static QUASAVEXDataSet Provinces(out TableAdapterManager manager)
     {
         Db.Reset();
         var ds = new QUASAVEXDataSet();
-        var quocGia = new QuocGiaTableAdapter();
-        var tinhThanh = new TinhThanhTableAdapter();
-        quocGia.Fill(ds.QuocGia);
-        tinhThanh.Fill(ds.TinhThanh);
+        manager = new TableAdapterManager { QuocGiaTableAdapter = new QuocGiaTableAdapter(), TinhThanhTableAdapter = new TinhThanhTableAdapter() };
+        manager.QuocGiaTableAdapter.Fill(ds.QuocGia);
+        manager.TinhThanhTableAdapter.Fill(ds.TinhThanh);
+        return ds;
+    }
+
+    [Fact]
+    public void UpdateAll_SavesNewChangedAndDeletedRows()
+    {
+        var ds = Provinces(out var manager);
         ds.QuocGia.Rows.Add("LA");
         ds.TinhThanh.Rows.Add("VT", "LA");
         ds.TinhThanh.Select("MaTinhThanh = 'HCM'")[0]["TenTinhThanh"] = "Sài Gòn";
@@ -174,8 +180,8 @@ public class DataSetTests
         // a new major with a curriculum of it
         ds.Nganh.Rows.Add("LUAT", "K04", "Luật");
         ds.CTDT.Rows.Add("CT95", "DH", "CQ", "Luật 2026", "2026", "LUAT");
-        var manager = new TableAdapterManager { QuocGiaTableAdapter = quocGia, TinhThanhTableAdapter = tinhThanh,
-            NganhTableAdapter = new NganhTableAdapter(), CTDTTableAdapter = new CTDTTableAdapter() };
+        manager.NganhTableAdapter = new NganhTableAdapter();
+        manager.CTDTTableAdapter = new CTDTTableAdapter();
 
         Assert.Equal(6, manager.UpdateAll(ds));
         Assert.False(ds.HasChanges());
@@ -190,15 +196,9 @@ public class DataSetTests
     [Fact]
     public void UpdateAll_RollsBackAFailedSave_RethrowsItsError_AndPutsTheSetBack()
     {
-        Db.Reset();
-        var ds = new QUASAVEXDataSet();
-        var quocGia = new QuocGiaTableAdapter();
-        var tinhThanh = new TinhThanhTableAdapter();
-        quocGia.Fill(ds.QuocGia);
-        tinhThanh.Fill(ds.TinhThanh);
+        var ds = Provinces(out var manager);
         ds.QuocGia.Rows.Add("LA", "Lào");
         ds.TinhThanh.Select("MaTinhThanh = 'HN'")[0]["MaQuocGia"] = "XX";
-        var manager = new TableAdapterManager { QuocGiaTableAdapter = quocGia, TinhThanhTableAdapter = tinhThanh };
 
         // put back from the copy, then, without it, by making the saved new rows new again
         foreach (var backup in new[] { true, false })
