@@ -76,6 +76,7 @@ public class NgonNguTests
     {
         Assert.Equal("LH00008", ThoiKhoaBieu.taoMa("LH00007", 5));
         Assert.Equal("LH00100", ThoiKhoaBieu.taoMa("LH00099", 5));
+        Assert.Equal("LH40001", ThoiKhoaBieu.taoMa("LH40000", 5));
         Assert.Equal("", ThoiKhoaBieu.taoMa("", 5));
         Assert.Equal("", ThoiKhoaBieu.taoMa("LH00007", 0));
         Assert.Throws<System.FormatException>(() => ThoiKhoaBieu.taoMa("LH0000X", 5));
@@ -88,5 +89,6 @@ public class NgonNguTests
         Assert.Equal(CTDT.HK1, ma);
         Assert.Equal(CTDT.HK2, ThoiKhoaBieu.taoMaTuDong(ma, CTDT.MaHocKy));
         Assert.Equal("G00043", ThoiKhoaBieu.taoMaTuDong("G00042", CTDT.MaGiang));
+        Assert.Equal("G40001", ThoiKhoaBieu.taoMaTuDong("G40000", CTDT.MaGiang));
     }
 }

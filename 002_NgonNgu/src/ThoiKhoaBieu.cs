@@ -47,8 +47,8 @@ namespace NgonNgu
         /// Reads the last _soKyTu characters of _maSo as a number, adds one and zero-pads back to
         /// _soKyTu digits. For example, ("LH00007", 5) splits into "LH" and "00007", 7 becomes 8,
         /// and the result is "LH00008". An empty _maSo or a non-positive _soKyTu returns an empty
-        /// result. A suffix longer than the code, non-numeric, or above 32767 makes Substring or
-        /// Convert.ToInt16 throw.
+        /// result. A suffix longer than the code or non-numeric makes Substring or
+        /// Convert.ToInt32 throw.
         /// </summary>
         public static string taoMa(string _maSo , int _soKyTu)
         {
@@ -62,7 +62,7 @@ namespace NgonNgu
                 string _hauTo = _maSo.Substring(chieuDaiChuoi, _soKyTu);
 
 
-                int _soHauTo = Convert.ToInt16(_hauTo);
+                int _soHauTo = Convert.ToInt32(_hauTo);
                 _soHauTo++;
                 string _soHauTo_str = _soHauTo.ToString();
                 while (_soHauTo_str.Length < _soKyTu)
@@ -92,7 +92,7 @@ namespace NgonNgu
 
             string _hauTo = _maSo.Substring(_dauNgu.Length, chieuDaiChuoi);
 
-            int _soHauTo = Convert.ToInt16(_hauTo);
+            int _soHauTo = Convert.ToInt32(_hauTo);
             _soHauTo++;
             string _soHauTo_str = _soHauTo.ToString();
             while (_soHauTo_str.Length < chieuDaiChuoi)
