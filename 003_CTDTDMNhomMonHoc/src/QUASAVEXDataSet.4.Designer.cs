@@ -235,7 +235,7 @@ namespace CTDT_DM_NhomMonHoc {
             this.Relations.Add(this.relationFK_ChiTietBaoHiem_NhanVien);
             this.relationFK_ChiTietCongDoan_CongDoan = new global::System.Data.DataRelation("FK_ChiTietCongDoan_CongDoan", new global::System.Data.DataColumn[] {
                         this.tableCongDoan.MACONGDOANColumn}, new global::System.Data.DataColumn[] {
-                        this.tableChiTietCongDoan.MANHANVIENColumn}, false);
+                        this.tableChiTietCongDoan.MACONGDOANColumn}, false);
             this.Relations.Add(this.relationFK_ChiTietCongDoan_CongDoan);
             this.relationFK_ChiTietCongDoan_NhanVien = new global::System.Data.DataRelation("FK_ChiTietCongDoan_NhanVien", new global::System.Data.DataColumn[] {
                         this.tableNhanVien.MANHANVIENColumn}, new global::System.Data.DataColumn[] {

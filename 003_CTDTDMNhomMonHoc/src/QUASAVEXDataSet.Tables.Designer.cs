@@ -870,6 +870,8 @@ namespace CTDT_DM_NhomMonHoc {
 
             private global::System.Data.DataColumn columnMANHANVIEN;
 
+            private global::System.Data.DataColumn columnMACONGDOAN;
+
             public ChiTietCongDoanDataTable() : base("ChiTietCongDoan") {
             }
 
@@ -882,12 +884,20 @@ namespace CTDT_DM_NhomMonHoc {
                 }
             }
 
+            public global::System.Data.DataColumn MACONGDOANColumn {
+                get {
+                    return this.columnMACONGDOAN;
+                }
+            }
+
             internal override void InitVars() {
                 this.columnMANHANVIEN = base.Columns["MANHANVIEN"];
+                this.columnMACONGDOAN = base.Columns["MACONGDOAN"];
             }
 
             protected override void InitClass() {
                 this.columnMANHANVIEN = base.Columns.Add("MANHANVIEN", typeof(string));
+                this.columnMACONGDOAN = base.Columns.Add("MACONGDOAN", typeof(string));
             }
         }
 
