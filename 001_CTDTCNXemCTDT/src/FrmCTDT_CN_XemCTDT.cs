@@ -45,7 +45,8 @@ namespace CTDT_CN_XemCTDT
         {
             CoNganh = true; 
             // The arguments go to Fill_CTDT in the order level, type, major. If any EditValue is
-            // null, ToString throws and the empty catch leaves the list as it was.
+            // null, ToString throws; then, as when the query fails, the list is emptied and an error
+            // message is shown.
             if ( CoNganh == true && CoHe == true && CoLoaiHinh == true)
             { 
                 try
@@ -55,7 +56,11 @@ namespace CTDT_CN_XemCTDT
                         comboBoxEdit_LoaiHinh.EditValue.ToString(),
                         comboBoxEdit_Nganh.EditValue.ToString());
                 }
-                catch { }
+                catch
+                {
+                    this.quasaVexDataSet.DataTable_CTDT.Clear();
+                    MessageBox.Show(CTDT.NapLaiKhongThanhCong, CTDT.Loi);
+                }
             }
             else{}      
         }
@@ -74,7 +79,11 @@ namespace CTDT_CN_XemCTDT
                         comboBoxEdit_LoaiHinh.EditValue.ToString(),
                         comboBoxEdit_Nganh.EditValue.ToString());
                 }
-                catch { }
+                catch
+                {
+                    this.quasaVexDataSet.DataTable_CTDT.Clear();
+                    MessageBox.Show(CTDT.NapLaiKhongThanhCong, CTDT.Loi);
+                }
             }
             else { }
         }
@@ -92,7 +101,11 @@ namespace CTDT_CN_XemCTDT
                         comboBoxEdit_LoaiHinh.EditValue.ToString(),
                         comboBoxEdit_Nganh.EditValue.ToString());
                 }
-                catch { }
+                catch
+                {
+                    this.quasaVexDataSet.DataTable_CTDT.Clear();
+                    MessageBox.Show(CTDT.NapLaiKhongThanhCong, CTDT.Loi);
+                }
             }
             else { }
         }
