@@ -46,7 +46,7 @@ namespace CTDT_CN_XemCTDT
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.groupBox14 = new System.Windows.Forms.GroupBox();
             this.button_thoat = new System.Windows.Forms.Button();
-            this.button_OK = new System.Windows.Forms.Button();
+            this.button_In = new System.Windows.Forms.Button();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.label_07 = new System.Windows.Forms.Label();
             this.label_TongTinChiBB = new System.Windows.Forms.Label();
@@ -400,7 +400,7 @@ namespace CTDT_CN_XemCTDT
             // 
             this.groupBox14.BackgroundImage = global::CTDT_CN_XemCTDT.Properties.Resources.windows_7_blackwhitenormal54;
             this.groupBox14.Controls.Add(this.button_thoat);
-            this.groupBox14.Controls.Add(this.button_OK);
+            this.groupBox14.Controls.Add(this.button_In);
             this.groupBox14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox14.Location = new System.Drawing.Point(3, 196);
             this.groupBox14.Name = "groupBox14";
@@ -424,21 +424,21 @@ namespace CTDT_CN_XemCTDT
             this.button_thoat.UseVisualStyleBackColor = true;
             this.button_thoat.Click += new System.EventHandler(this.button_thoat_Click);
             // 
-            // button_OK
+            // button_In
             // 
-            this.button_OK.Dock = System.Windows.Forms.DockStyle.Right;
-            this.button_OK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button_OK.Image = global::CTDT_CN_XemCTDT.Properties.Resources.print;
-            this.button_OK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_OK.Location = new System.Drawing.Point(447, 16);
-            this.button_OK.Margin = new System.Windows.Forms.Padding(2);
-            this.button_OK.Name = "button_OK";
-            this.button_OK.Size = new System.Drawing.Size(101, 36);
-            this.button_OK.TabIndex = 27;
-            this.button_OK.Text = "In";
-            this.button_OK.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.button_OK.UseVisualStyleBackColor = true;
-            this.button_OK.Click += new System.EventHandler(this.button_OK_Click);
+            this.button_In.Dock = System.Windows.Forms.DockStyle.Right;
+            this.button_In.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_In.Image = global::CTDT_CN_XemCTDT.Properties.Resources.print;
+            this.button_In.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button_In.Location = new System.Drawing.Point(447, 16);
+            this.button_In.Margin = new System.Windows.Forms.Padding(2);
+            this.button_In.Name = "button_In";
+            this.button_In.Size = new System.Drawing.Size(101, 36);
+            this.button_In.TabIndex = 27;
+            this.button_In.Text = "In";
+            this.button_In.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.button_In.UseVisualStyleBackColor = true;
+            this.button_In.Click += new System.EventHandler(this.button_In_Click);
             // 
             // groupBox10
             // 
@@ -899,7 +899,7 @@ namespace CTDT_CN_XemCTDT
         private CTDT_DM_NhomMonHoc.QUASAVEXDataSetTableAdapters.LoaiHinhDaoTaoTableAdapter loaiHinhDaoTaoTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colNamSuDung;
         private System.Windows.Forms.Button button_thoat;
-        private System.Windows.Forms.Button button_OK;
+        private System.Windows.Forms.Button button_In;
         private System.Windows.Forms.Label label_TongMonBB;
         private System.Windows.Forms.Label label_06;
         private System.Windows.Forms.Label label_04;

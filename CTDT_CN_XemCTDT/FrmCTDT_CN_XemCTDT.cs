@@ -36,7 +36,7 @@ namespace CTDT_CN_XemCTDT
             this.loaiHinhDaoTaoTableAdapter.Fill(this.quasaVexDataSet.LoaiHinhDaoTao);
             this.bacDaoTaoTableAdapter.Fill(this.quasaVexDataSet.BacDaoTao);
             this.nganhTableAdapter.Fill(this.quasaVexDataSet.Nganh);
-            // "..." is the marker that button_OK_Click compares against to tell whether a
+            // "..." is the marker that button_In_Click compares against to tell whether a
             // curriculum has been shown.
             XuatThongTin("...", "...", "...", "...", "...", "...", "...");
         }
@@ -138,7 +138,7 @@ namespace CTDT_CN_XemCTDT
             else { }
         }
 
-        private void button_OK_Click(object sender, EventArgs e)
+        private void button_In_Click(object sender, EventArgs e)
         {
             // Printing goes ahead if any label differs from "...". Before the first curriculum
             // click, all seven still match, so the error message is shown instead.

@@ -141,7 +141,7 @@ public class FormTests : IDisposable
     [Fact]
     public void Print_PreviewsTheCoursesUnderTheTitle_OrSaysNoCurriculumIsChosen()
     {
-        var button = Field<Button>("button_OK");
+        var button = Field<Button>("button_In");
         var error = Answer(button.PerformClick, "OK");
         Assert.Contains(NgonNgu.CTDT.ChuaChonCTDT, error.Item2);
         Assert.Contains(NgonNgu.CTDT.Loi, error.Item2);
