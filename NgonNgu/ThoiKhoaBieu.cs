@@ -17,9 +17,7 @@ namespace NgonNgu
         /// </summary>
         public static string kiemTraThoiGian(string mon)
         {
-            string temp = "";
-            temp = "Môn " + mon.ToString() + " không có thời gian đăng ký để ghi nhận";
-            return temp;
+            return "Môn " + mon.ToString() + " không có thời gian đăng ký để ghi nhận";
         }
 
         /// <summary>
@@ -52,7 +50,7 @@ namespace NgonNgu
         /// </summary>
         public static string taoMa(string _maSo , int _soKyTu)
         {
-            string temp = "";
+            string ketQua = "";
             if (_maSo != "" && _soKyTu > 0)
             {
                 int chieuDaiChuoi = _maSo.Length - _soKyTu;
@@ -71,9 +69,9 @@ namespace NgonNgu
                 }
 
                 //Ket qua
-                temp = _tienTo + _soHauTo_str;
+                ketQua = _tienTo + _soHauTo_str;
             }
-            return temp;
+            return ketQua;
         }
 
         /// <summary>
@@ -84,7 +82,6 @@ namespace NgonNgu
         /// </summary>
         public static string taoMaTuDong(string _maSo, string _dauNgu)
         {
-            string temp = "";
             if (_maSo == "")
                 _maSo = _dauNgu + "00000";
             //lấy chiều dài chuỗi phần số
@@ -99,9 +96,7 @@ namespace NgonNgu
             {
                 _soHauTo_str = "0" + _soHauTo_str;
             }
-            temp = _dauNgu + _soHauTo_str;
-
-            return temp;
+            return _dauNgu + _soHauTo_str;
         }
 
         public static string DangKy = "Đăng ký";
